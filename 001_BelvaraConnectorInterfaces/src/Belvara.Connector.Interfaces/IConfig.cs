@@ -1,0 +1,7 @@
+namespace Belvara.Connector.Interfaces
+{
+    public interface IConfig
+    {
+        AuthConfig AldaTiaAuth { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace Belvara.Connector.Interfaces {
+    public interface IContainerComposer {
+        void AddKnownValue<T>(T value, string? name = null);
+    }
+}

@@ -1,0 +1,4 @@
+namespace AldaTia.Explore.WebApi.Client.Client
+{
+    public enum HttpMethod { Get, Post, Put, Delete, Head, Options, Patch }
+}
