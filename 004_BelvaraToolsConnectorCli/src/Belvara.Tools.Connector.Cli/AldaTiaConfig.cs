@@ -2,7 +2,7 @@ using Microsoft.Extensions.Configuration;
 
 namespace Belvara.Connector.Interfaces
 {
-    public class AldaTiaConfig
+    public class AldaTiaConfig : IConfig
     {
         public string AuthorityUrl { get; set; }
         public string AuthClientId { get; set; }
@@ -14,6 +14,8 @@ namespace Belvara.Connector.Interfaces
 
         public string Name { get; set; }
         public string Support { get; set; }
+
+        public AuthConfig AldaTiaAuth { get; set; }
 
         public AldaTiaConfig(IConfiguration configuration)
         {
@@ -27,6 +29,7 @@ namespace Belvara.Connector.Interfaces
             
             Name = configuration.GetSection("AldaTia:Name")?.Value;
             Support = configuration.GetSection("AldaTia:Support")?.Value;
+            AldaTiaAuth = configuration.GetSection("AldaTia").Get<AuthConfig>();
         }
     }
 }

@@ -1,12 +1,14 @@
 using McMaster.Extensions.CommandLineUtils;
-using Belvara.Connector.Commands.Base;
+using Belvara.Connector.Commands;
 using Belvara.Connector.Extensions.Console;
 using Belvara.Connector.Interfaces;
 using System;
+using System.ComponentModel.Composition;
 using ILogger = Serilog.ILogger;
 
 namespace Belvara.Connector.Commands.Compute
 {
+    [Export(typeof(ICommand))]
     public class BelvaraComputeCommand : CommandBase
     {
         protected readonly IConfig Config;
@@ -15,6 +17,7 @@ namespace Belvara.Connector.Commands.Compute
         protected readonly IConsole Console;
 
 
+        [ImportingConstructor]
         public BelvaraComputeCommand(IConfig config, ILogger logger, IConsole console)
         {
             Config = config;

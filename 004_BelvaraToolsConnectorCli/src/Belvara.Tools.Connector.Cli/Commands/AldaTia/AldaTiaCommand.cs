@@ -22,6 +22,7 @@ namespace Belvara.Connector.Commands.AldaTia
 
             Name = "insight";
             Description = $"{config.Name} CLI commands";
+            AddSubcommand(new LoginCommand(configuration, dataProtector, logger, console, localFolderPath));
             AddSubcommand(new UploadCommand(configuration, dataProtector, logger, console, localFolderPath));
             AddSubcommand(new DownloadCommand(configuration, dataProtector, logger, console, localFolderPath));
             AddSubcommand(new SifToVtfxCommand(configuration, dataProtector, logger, console));

@@ -28,14 +28,14 @@ namespace Belvara.Connector.Commands.AldaTia
                 .IsRequired()
                 .Accepts(v => v.RegularExpression("^[{]?[0-9a-fA-F]{8}-([0-9a-fA-F]{4}-){3}[0-9a-fA-F]{12}[}]?$"));
 
-            revision = Option<int>("-r|--rev <REV>", "revision number", CommandOptionType.SingleValue)
+            revision = Option<int>("-r|--rev <REV>", "revision number", CommandOptionType.SingleValue, _ => { }, false)
                 .IsRequired()
                 .Accepts(v => v.MinLength(1, "cannot be lower"));
 
             fileName = Option("-n|--name <NAME>", "file name", CommandOptionType.SingleValue)
                 .IsRequired();
 
-            repeatNumber = Option<int>("-i|--iterations <ITER>", "number of iterations", CommandOptionType.SingleValue)
+            repeatNumber = Option<int>("-i|--iterations <ITER>", "number of iterations", CommandOptionType.SingleValue, _ => { }, false)
                 .Accepts(v => v.MinLength(1));
 
             filePath = Option("-p|--path <PATH>", "file path", CommandOptionType.SingleValue)

@@ -63,6 +63,9 @@ namespace AldaTia.Explore.WebApi.Client.Model
         /// Enum Pdf for value: Pdf
         /// </summary>
         [System.Runtime.Serialization.EnumMember(Value = "Pdf")]
-        Pdf  = 9
+        Pdf  = 9,
+
+        [System.Runtime.Serialization.EnumMember(Value = "Input")]
+        Input  = 10
     }
 }
