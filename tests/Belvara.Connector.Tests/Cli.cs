@@ -1,5 +1,8 @@
 using System.Diagnostics;
 
+// Each run that signs in waits for MSAL's redirect on the one AuthRedirectUri port: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Belvara.Connector.Tests;
 
 /// <summary>
@@ -36,6 +39,23 @@ public sealed class Cli : IDisposable
     }
 
     public (int ExitCode, string Output) Run(params string[] args) => Run(null, args);
+
+    /// <summary>
+    /// The environment in which the browser stand-in (stubs/bin/xdg-open) signs in with this email.
+    /// </summary>
+    public static IDictionary<string, string> SigningInAs(string email)
+    {
+        var root = new DirectoryInfo(AppContext.BaseDirectory);
+        while (!File.Exists(Path.Combine(root.FullName, "Belvara.Connector.slnx")))
+        {
+            root = root.Parent!;
+        }
+        return new Dictionary<string, string>
+        {
+            ["PATH"] = Path.Combine(root.FullName, "stubs", "bin") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"),
+            ["SIGNIN_EMAIL"] = email,
+        };
+    }
 
     public void Dispose() => Directory.Delete(Home, true);
 }
