@@ -18,10 +18,14 @@ update-ca-certificates >/dev/null
 dotnet build "$here/AldaTia.Explore.Service" -o "$run/service" -nologo -v q
 
 "$here/stop.sh"
-(cd "$run" && nohup "$here/node_modules/.bin/azurite-blob" --blobHost 127.0.0.1 --blobPort 10000 --location "$run/azurite" \
-  --skipApiVersionCheck --loose --disableTelemetry >"$run/azurite.log" 2>&1 & echo $! >"$run/azurite.pid")
-(cd "$run/service" && Kestrel__Certificates__Default__Path="$run/localhost.crt" Kestrel__Certificates__Default__KeyPath="$run/localhost.key" \
-  nohup dotnet AldaTia.Explore.Service.dll >"$run/service.log" 2>&1 & echo $! >"$run/service.pid")
+cd "$run"
+nohup "$here/node_modules/.bin/azurite-blob" --blobHost 127.0.0.1 --blobPort 10000 --location "$run/azurite" \
+  --skipApiVersionCheck --loose --disableTelemetry >"$run/azurite.log" 2>&1 &
+echo $! >"$run/azurite.pid"
+cd "$run/service"
+Kestrel__Certificates__Default__Path="$run/localhost.crt" Kestrel__Certificates__Default__KeyPath="$run/localhost.key" \
+  nohup dotnet AldaTia.Explore.Service.dll >"$run/service.log" 2>&1 &
+echo $! >"$run/service.pid"
 
 for url in http://127.0.0.1:10000/ https://localhost:5443/explore/api/v1/users/me; do
   for _ in $(seq 60); do
