@@ -196,7 +196,7 @@ app.MapPost("/explore/api/v1/containers/{containerId}/revisions/{revision}/files
     return Results.Json(new { items });
 });
 
-// The uploads page: after signing in with an email, the user's containers and their output files.
+// The uploads page: after signing in with an email, the user's containers, newest first, with their revision and output files.
 app.MapGet("/explore/uploads", () => Results.Content(
     "<html><body><h1>My uploads</h1><form method=\"post\"><input name=\"email\" type=\"email\"/><button type=\"submit\">Sign in</button></form></body></html>", "text/html"));
 app.MapPost("/explore/uploads", async (HttpRequest request) =>
@@ -207,15 +207,20 @@ app.MapPost("/explore/uploads", async (HttpRequest request) =>
         return Results.Unauthorized();
     }
     var rows = new StringBuilder();
+    var owned = new List<BlobContainerItem>();
     await foreach (var item in blobStorage.GetBlobContainersAsync(BlobContainerTraits.Metadata))
     {
         if (item.Properties.Metadata.TryGetValue("owner", out var owner) && owner == user.Id)
         {
-            var container = blobStorage.GetBlobContainerClient(item.Name);
-            var inputs = container.GetBlobs(BlobTraits.None, BlobStates.None, "input/", default).Select(blob => blob.Name["input/".Length..]);
-            var outputs = (await Output(container, 1)).Select(file => file.FullName);
-            rows.Append($"<tr><td>{item.Name}</td><td>{WebUtility.HtmlEncode(string.Join(", ", inputs))}</td><td>1</td><td>{WebUtility.HtmlEncode(string.Join(", ", outputs))}</td></tr>");
+            owned.Add(item);
         }
+    }
+    foreach (var item in owned.OrderByDescending(item => item.Properties.LastModified))
+    {
+        var container = blobStorage.GetBlobContainerClient(item.Name);
+        var inputs = container.GetBlobs(BlobTraits.None, BlobStates.None, "input/", default).Select(blob => blob.Name["input/".Length..]);
+        var outputs = (await Output(container, 1)).Select(file => file.FullName).ToList();
+        rows.Append($"<tr><td>{item.Name}</td><td>{WebUtility.HtmlEncode(string.Join(", ", inputs))}</td><td>{(outputs.Count > 0 ? "1" : "none")}</td><td>{WebUtility.HtmlEncode(string.Join(", ", outputs))}</td></tr>");
     }
     return Results.Content($"<html><body><h1>Uploads of {user.Email}</h1><table><tr><th>Container</th><th>File</th><th>Revision</th><th>Output</th></tr>{rows}</table></body></html>", "text/html");
 });
