@@ -8,7 +8,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public interface IContainersApi : IApiAccessor
+    public interface IContainersApiLegacy : IApiAccessor
     {
         #region Synchronous Operations
         /// <summary>

@@ -9,7 +9,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public interface IContainersFilesApi : IApiAccessor
+    public interface IContainersFilesApiLegacy : IApiAccessor
     {
         #region Synchronous Operations
         /// <summary>

@@ -7,7 +7,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public interface ICustomConversionsApi : IApiAccessor
+    public interface ICustomConversionsApiLegacy : IApiAccessor
     {
         #region Synchronous Operations
         /// <summary>

@@ -8,7 +8,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public interface IJobsApi : IApiAccessor
+    public interface IJobsApiLegacy : IApiAccessor
     {
         #region Synchronous Operations
         /// <summary>
