@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using Belvara.Connector.Uploader;
 using AldaTia.Explore.WebApi.Client.Client;
 
 namespace Belvara.Connector.Uploader;

@@ -11,7 +11,7 @@ public class DownLoader
     private readonly Guid containerId;
     private readonly int revisionNumber;
     private readonly ContainersApi containersApi;
-    private readonly ContainersFilesApi containersFiles;
+    private readonly ContainersFilesApi containersFilesApi;
         
         
     public DownLoader(Guid containerId, int revisionNumber, string apiPath, string accessToken)
@@ -20,7 +20,7 @@ public class DownLoader
         this.revisionNumber = revisionNumber;
         var config = ConfigurationHelper.BuildConfiguration(apiPath, accessToken);
         containersApi = new ContainersApi(config);
-        containersFiles = new ContainersFilesApi(config);
+        containersFilesApi = new ContainersFilesApi(config);
     }
 
     public async Task<FileOperationStats> DownloadFileFromOutput(string fileName, int repeatNumber = 1, string filePath = null)
@@ -49,7 +49,7 @@ public class DownLoader
         //
         // request download Uri from the file storage
         //
-        var tokenEntity = await containersFiles.RequestFileTypeReadByRevisionAsync(
+        var tokenEntity = await containersFilesApi.RequestFileTypeReadByRevisionAsync(
             containerId, ContainerWorkspaceType.Output, revisionNumber,
             new List<string>() { fileName });
         if (tokenEntity.Items.Count == 0)
@@ -64,7 +64,7 @@ public class DownLoader
         var fileOperationStats = new FileOperationStats();
         if (fileToken.Size > 0 && fileToken.UncompressedSize > 0)
         {
-            fileOperationStats.CompressionRatio = (double)fileToken.UncompressedSize / (double)fileToken.Size;
+            fileOperationStats.CompressionRatio = (double)fileToken.UncompressedSize / fileToken.Size;
         }
 
         if (fileToken.Size > 0)
@@ -119,14 +119,13 @@ public class DownLoader
             totalElapsed = totalElapsed.Add(downloadstopwatch.Elapsed);
         }
 
-        fileOperationStats.OperationTimeSpan = new TimeSpan((long)((double)totalElapsed.Ticks / (double)repeatNumber));
+        fileOperationStats.OperationTimeSpan = new TimeSpan((long)((double)totalElapsed.Ticks / repeatNumber));
         return fileOperationStats;
     }
 
     public byte[] Decompress(byte[] input, int uncompressedSize)
     {
-        var uncompressedByteArray = LZ4Codec.Decode(input, 0, input.Length, uncompressedSize);
-        return uncompressedByteArray;
+        return LZ4Codec.Decode(input, 0, input.Length, uncompressedSize);
     }
 
 }

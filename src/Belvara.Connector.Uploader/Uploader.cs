@@ -41,6 +41,6 @@ public class Uploader
 
     public static void ValidatePath(string filePath)
     {
-        var fileInfo = new FileInfo(filePath);
+        _ = new FileInfo(filePath);
     }
 }
