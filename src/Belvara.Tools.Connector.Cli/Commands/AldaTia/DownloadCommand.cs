@@ -9,6 +9,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Belvara.Connector.Uploader;
+using Belvara.Connector.Commands.Codes;
 
 namespace Belvara.Connector.Commands.AldaTia
 {
@@ -47,10 +48,10 @@ namespace Belvara.Connector.Commands.AldaTia
             OnExecuteAsync(OnExecute);
         }
 
-        protected new async Task<int> OnExecute(CancellationToken token)
+        protected async Task<int> OnExecute(CancellationToken token)
         {
             var result = base.Execute();
-            if (result != 0)
+            if (result != (int)CommonReturnCodes.Success)
             {
                 return result;
             }
@@ -76,7 +77,7 @@ namespace Belvara.Connector.Commands.AldaTia
             Console.WriteLine($"     Elapsed time: {stats.OperationTimeSpan.TotalMilliseconds}");
             Console.ResetColor();
 
-            return 0;
+            return (int)CommonReturnCodes.Success;
         }
     }
 }

@@ -9,6 +9,8 @@ using Belvara.Connector.Auth;
 using Belvara.Connector.Extensions.Console;
 using Belvara.Connector.Interfaces;
 using AldaTia.Explore.WebApi.Client.Api;
+using AldaTia.Explore.WebApi.Client.Model;
+using Belvara.Connector.Commands.Codes;
 using Serilog;
 using System;
 using Belvara.Connector.Uploader;
@@ -76,7 +78,7 @@ namespace Belvara.Connector.Commands.AldaTia
                     var errorMessage = "Failed to authenticate. Check application log for more details.";
                     Logger.Error(errorMessage);
                     Console.WriteLineFailed(errorMessage);
-                    return 10401;
+                    return (int)ReturnCodes.NotAuthenticated;
                 }
             }
 
@@ -86,26 +88,24 @@ namespace Belvara.Connector.Commands.AldaTia
                 var errorMessage = $"Failed to authenticate because you have not accepted terms and conditions of {Config.Name}. Please visit {Config.ServiceBaseUri}explore and accept.";
                 Logger.Error(errorMessage);
                 Console.WriteLineFailed(errorMessage);
-                return 10001;
+                return (int)ReturnCodes.NotAcceptedTermsAndConditions;
             }
             if (!userInformation.IsSubscribed)
             {
                 var errorMessage = $"New to AldaTia? Please contact {Config.Support}.";
                 Logger.Error(errorMessage);
                 Console.WriteLineFailed(errorMessage);
-                return 10002;
+                return (int)ReturnCodes.NotSubscribed;
             }
 
             WriteLoggedInSuccess(AuthResult);
-            return 0;
+            return (int)CommonReturnCodes.Success;
         }
 
-        private global::AldaTia.Explore.WebApi.Client.Model.ExtendedUserEntity GetUserInformation(AuthenticationResult authenticationResult)
+        private ExtendedUserEntity GetUserInformation(AuthenticationResult authenticationResult)
         {
             var api = new UsersApi(ConfigurationHelper.BuildConfiguration(Config.ServiceBaseUri, authenticationResult.AccessToken));
-            var response = api.GetMeAsync().Result;
-
-            return response;
+            return api.GetMeAsync().Result;
         }
 
         private void WriteLoggedInSuccess(AuthenticationResult authResult)
@@ -115,9 +115,8 @@ namespace Belvara.Connector.Commands.AldaTia
                 return;
             }
 
-            var claims = new JwtSecurityToken(authResult?.AccessToken);
-            var claimsDict = claims.Payload as Dictionary<string, object>;
-            if (claimsDict.TryGetValue("email", out var email))
+            var claims = new JwtSecurityToken(authResult.AccessToken);
+            if (claims.Payload.TryGetValue("email", out var email))
             {
                 Console.WriteLineSuccess($"You have successfully acquired an access token with {email}.");
             }

@@ -7,6 +7,7 @@ using Microsoft.Extensions.Configuration;
 using McMaster.Extensions.CommandLineUtils;
 using Microsoft.Extensions.Logging;
 using Belvara.Connector.CLI;
+using Belvara.Connector.Commands.Codes;
 using Belvara.Connector.Commands.AldaTia.Helpers;
 using Belvara.Connector.Interfaces;
 
@@ -55,13 +56,13 @@ namespace Belvara.Connector.Commands.AldaTia
         {
             if (!IsValidConfiguration())
             {
-                return 1;
+                return (int)CommonReturnCodes.Failure;
             }
 
             var tempDirectory = SifToVtfxHelper.SetTempDirectory();
             var success = ConvertModelFiles(tempDirectory);
             CleanUpTempFolder(tempDirectory);
-            return success ? 0 : 1;
+            return (int)(success ? CommonReturnCodes.Success : CommonReturnCodes.Failure);
         }
 
         private bool IsValidConfiguration()

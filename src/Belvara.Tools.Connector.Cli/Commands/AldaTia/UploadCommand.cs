@@ -1,7 +1,10 @@
+using System.Net;
 using McMaster.Extensions.CommandLineUtils;
 using Microsoft.AspNetCore.DataProtection;
 using Microsoft.Extensions.Configuration;
+using AldaTia.Explore.WebApi.Client.Client;
 using Belvara.Connector.CLI;
+using Belvara.Connector.Commands.Codes;
 using Belvara.Connector.Commands.AldaTia.Helpers;
 using Belvara.Connector.Extensions.Console;
 using Belvara.Connector.Interfaces.exceptions;
@@ -14,7 +17,7 @@ namespace Belvara.Connector.Commands.AldaTia
 {
     public class UploadCommand : LoginCommand
     {
-        protected readonly ILogger Logger;
+        protected new readonly ILogger Logger;
         private readonly string serviceBaseUri;
         private readonly string serviceUploadsUri;
         private readonly CommandOption modelPath;
@@ -34,7 +37,7 @@ namespace Belvara.Connector.Commands.AldaTia
             Name = "upload";
             Description = $"uploads data to {Config.Name}";
 
-            Logger = new SerilogLoggerAdapter<SifToVtfxCommand>(logger);
+            Logger = new SerilogLoggerAdapter<UploadCommand>(logger);
 
             modelPath = Option("-m|--model <FILE>", "path to model file", CommandOptionType.MultipleValue)
                 .IsRequired()
@@ -47,7 +50,7 @@ namespace Belvara.Connector.Commands.AldaTia
         {
             //Check for legal login
             var res = Execute();
-            if (res != 0)
+            if (res != (int)CommonReturnCodes.Success)
                 return res;
             
             var client = new Uploader.Uploader(serviceBaseUri, AuthResult!.AccessToken);
@@ -65,21 +68,21 @@ namespace Belvara.Connector.Commands.AldaTia
 
                 await client.UploadModel(path);
             }
-            catch (global::AldaTia.Explore.WebApi.Client.Client.ApiException e)
+            catch (ApiException e)
             {
                 Console.WriteLine(e.Message);
                 var message = unknownReason;
-                var code = 1;
+                var code = (int)CommonReturnCodes.Failure;
 
                 switch (e.ErrorCode)
                 {
-                    case 400:
+                    case (int)HttpStatusCode.BadRequest:
                         message = wrongData;
-                        code = 10400;
+                        code = (int)ReturnCodes.BadResponse;
                         break;
-                    case 403:
+                    case (int)HttpStatusCode.Forbidden:
                         message = accessDenied;
-                        code = 10403;
+                        code = (int)ReturnCodes.NotAuthorized;
                         break;
                 }
 
@@ -89,12 +92,12 @@ namespace Belvara.Connector.Commands.AldaTia
             {
                 Console.WriteLine(e.Message);
                 Console.WriteLine(e.StackTrace);
-                throw new ExceptionWithErrorCode(e, 1, unknownReason);
+                throw new ExceptionWithErrorCode(e, (int)CommonReturnCodes.Failure, unknownReason);
             }
 
             Console.WriteLineSuccess("Finished uploading.");
 
-            return 0;
+            return (int)CommonReturnCodes.Success;
         }
     }
 }
