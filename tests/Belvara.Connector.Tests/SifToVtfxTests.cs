@@ -55,6 +55,20 @@ public class SifToVtfxTests
     }
 
     [Fact]
+    public void Failed_archive_conversion_removes_its_temporary_folder_and_keeps_another_runs()
+    {
+        using var cli = new Cli();
+        var archive = Path.Combine(cli.Home, "models.zip");
+        File.WriteAllText(archive, "GNODE");
+        var otherRun = Directory.CreateDirectory(Path.Combine(cli.Home, "Belvara.Tools.Connector.Cli-0123abcd")).FullName;
+
+        var result = cli.Run(new Dictionary<string, string> { ["TMPDIR"] = cli.Home }, "insight", "siftovtfx", "-a", archive);
+
+        Assert.Equal(1, result.ExitCode);
+        Assert.Equal(new[] { otherRun }, Directory.GetDirectories(cli.Home, "Belvara.Tools.Connector.Cli-*"));
+    }
+
+    [Fact]
     public void No_input_is_an_error()
     {
         using var cli = new Cli();

@@ -65,7 +65,21 @@ public class TransferTests
     }
 
     [Fact]
-    public void Download_of_a_name_the_output_lacks_or_of_an_unknown_revision_fails()
+    public void Upload_of_a_malformed_archive_fails_and_leaves_no_converted_files()
+    {
+        using var cli = new Cli();
+        var archive = Path.Combine(cli.Home, "models.zip");
+        File.WriteAllText(archive, "GNODE");
+
+        var result = cli.Run(new Dictionary<string, string>(Ada) { ["TMPDIR"] = cli.Home }, "insight", "upload", "-m", archive);
+
+        Assert.Equal(1, result.ExitCode);
+        Assert.EndsWith("Unknown reason of failure.", result.Output.Trim());
+        Assert.Empty(Directory.GetDirectories(cli.Home, "Belvara.Tools.Connector.Cli-*").SelectMany(Directory.EnumerateFileSystemEntries));
+    }
+
+    [Fact]
+    public void Download_of_a_name_the_output_lacks_of_an_unknown_revision_or_of_no_iterations_fails()
     {
         using var cli = new Cli();
         var model = Path.Combine(cli.Home, $"model-{Guid.NewGuid():N}.FEM");
@@ -74,11 +88,15 @@ public class TransferTests
 
         var missing = cli.Run(Ada, "insight", "download", "-c", containerId, "-r", "1", "-n", "other.FEM");
         var revision = cli.Run(Ada, "insight", "download", "-c", containerId, "-r", "2", "-n", Path.GetFileName(model));
+        var iterations = cli.Run(Ada, "insight", "download", "-c", containerId, "-r", "1", "-n", Path.GetFileName(model), "-p", model + ".out", "-i", "0");
 
         Assert.Equal(1, missing.ExitCode);
         Assert.EndsWith("Could not find other.FEM in the Output file category of the container.", missing.Output.Trim());
         Assert.Equal(1, revision.ExitCode);
         Assert.EndsWith($"Error calling ContainersApi.GetContainerByIdAndRevision: Container {containerId} has no revision 2.", revision.Output.Trim());
+        Assert.Equal(1, iterations.ExitCode);
+        Assert.EndsWith("The field --iterations must be between 1 and 2147483647.", iterations.Output.Trim());
+        Assert.False(File.Exists(model + ".out"));
     }
 
     // Uploads the file and finds its container on the uploads page that the upload names.

@@ -31,13 +31,13 @@ namespace Belvara.Connector.Commands.AldaTia
 
             revision = Option<int>("-r|--rev <REV>", "revision number", CommandOptionType.SingleValue, _ => { }, false)
                 .IsRequired()
-                .Accepts(v => v.MinLength(1, "cannot be lower"));
+                .Accepts(v => v.Range(1, int.MaxValue, "cannot be lower"));
 
             fileName = Option("-n|--name <NAME>", "file name", CommandOptionType.SingleValue)
                 .IsRequired();
 
             repeatNumber = Option<int>("-i|--iterations <ITER>", "number of iterations", CommandOptionType.SingleValue, _ => { }, false)
-                .Accepts(v => v.MinLength(1));
+                .Accepts(v => v.Range(1, int.MaxValue));
 
             filePath = Option("-p|--path <PATH>", "file path", CommandOptionType.SingleValue)
                 .Accepts(v => v.LegalFilePath("File path is not a valid path."));

@@ -60,9 +60,15 @@ namespace Belvara.Connector.Commands.AldaTia
             }
 
             var tempDirectory = SifToVtfxHelper.SetTempDirectory();
-            var success = ConvertModelFiles(tempDirectory);
-            CleanUpTempFolder(tempDirectory);
-            return (int)(success ? CommonReturnCodes.Success : CommonReturnCodes.Failure);
+            try
+            {
+                var success = ConvertModelFiles(tempDirectory);
+                return (int)(success ? CommonReturnCodes.Success : CommonReturnCodes.Failure);
+            }
+            finally
+            {
+                CleanUpTempFolder(tempDirectory);
+            }
         }
 
         private bool IsValidConfiguration()

@@ -58,18 +58,25 @@ public class SifToVtfxHelper
             Description = "Default description"
         };
 
-        var directory = SifToVtfxConverter.ConvertZippedSifFiles(
-            inputArchivePath,
-            tempDirectory,
-            fileSetting,
-            GetDefaultCaseSettings(),
-            includeResults,
-            loggers
-        );
-        conversionLogger.Dispose();
+        var directory = Path.GetDirectoryName(conversionLogPath);
+        try
+        {
+            directory = SifToVtfxConverter.ConvertZippedSifFiles(
+                inputArchivePath,
+                tempDirectory,
+                fileSetting,
+                GetDefaultCaseSettings(),
+                includeResults,
+                loggers
+            );
+        }
+        finally
+        {
+            conversionLogger.Dispose();
 
-        // Clean up the converted files
-        Directory.Delete(directory, true);
+            // Clean up the converted files
+            Directory.Delete(directory, true);
+        }
     }
 
     public static void EnsureDirectoryExists(string path)
@@ -110,7 +117,8 @@ public class SifToVtfxHelper
     private static void CleanUpOldTempDirectories(string basePath, string prefix)
     {
         var dirInfo = new DirectoryInfo(basePath);
-        var dirs = dirInfo.EnumerateDirectories(prefix + "*");
+        // Only those a day old: a newer one may be in use by another running instance.
+        var dirs = dirInfo.EnumerateDirectories(prefix + "-*").Where(dir => dir.LastWriteTimeUtc < DateTime.UtcNow.AddDays(-1));
 
         foreach (var dir in dirs)
         {
