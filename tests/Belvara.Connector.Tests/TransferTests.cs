@@ -1,5 +1,6 @@
 using System.IO.Compression;
 using System.Text.RegularExpressions;
+using AldaTia.Explore.WebApi.Client.Model;
 
 namespace Belvara.Connector.Tests;
 
@@ -97,6 +98,16 @@ public class TransferTests
         Assert.Equal(1, iterations.ExitCode);
         Assert.EndsWith("The field --iterations must be between 1 and 2147483647.", iterations.Output.Trim());
         Assert.False(File.Exists(model + ".out"));
+    }
+
+    [Fact]
+    public void Equal_containers_hash_alike()
+    {
+        var container = new ContainerEntity(name: "ship", containers: new List<ContainerEntity> { new(name: "deck") }, myRoles: new List<RoleEntity>());
+        var same = new ContainerEntity(name: "ship", containers: new List<ContainerEntity> { new(name: "deck") }, myRoles: new List<RoleEntity>());
+
+        Assert.Equal(container, same);
+        Assert.Single(new HashSet<ContainerEntity> { container, same });
     }
 
     // Uploads the file and finds its container on the uploads page that the upload names.

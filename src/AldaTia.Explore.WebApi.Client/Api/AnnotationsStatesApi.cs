@@ -126,7 +126,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
         /// <returns>DateTime</returns>
         public DateTime AddAnnotationsState(Guid containerId, int revision, AnnotationsStateEntity? annotationsStateEntity = null, int operationIndex = 0)
         {
-            return AddAnnotationsStateWithHttpInfo(containerId, revision, annotationsStateEntity).Data;
+            return AddAnnotationsStateWithHttpInfo(containerId, revision, annotationsStateEntity, operationIndex).Data;
         }
 
         /// <summary>
@@ -290,7 +290,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteAnnotationsState(Guid containerId, int revision, int operationIndex = 0)
         {
-            DeleteAnnotationsStateWithHttpInfo(containerId, revision);
+            DeleteAnnotationsStateWithHttpInfo(containerId, revision, operationIndex);
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
         /// <returns>AnnotationEntity</returns>
         public AnnotationEntity GetAnnotationsState(Guid containerId, int revision, int operationIndex = 0)
         {
-            return GetAnnotationsStateWithHttpInfo(containerId, revision).Data;
+            return GetAnnotationsStateWithHttpInfo(containerId, revision, operationIndex).Data;
         }
 
         /// <summary>
@@ -594,7 +594,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
         /// <returns>DateTime</returns>
         public DateTime UpdateAnnotationsState(Guid containerId, int revision, DateTime? updateDate = default, List<Operation>? operation = null, int operationIndex = 0)
         {
-            return UpdateAnnotationsStateWithHttpInfo(containerId, revision, updateDate, operation).Data;
+            return UpdateAnnotationsStateWithHttpInfo(containerId, revision, updateDate, operation, operationIndex).Data;
         }
 
         /// <summary>

@@ -271,7 +271,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeletePlane(Guid containerId, int revision, long id, int operationIndex = 0)
         {
-            DeletePlaneWithHttpInfo(containerId, revision, id);
+            DeletePlaneWithHttpInfo(containerId, revision, id, operationIndex);
         }
 
         /// <summary>
@@ -532,7 +532,7 @@ namespace AldaTia.Explore.WebApi.Client.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void UpdatePlane(Guid containerId, int revision, long id, List<AldaTia.Explore.WebApi.Client.Model.Operation> operation = default(List<AldaTia.Explore.WebApi.Client.Model.Operation>), int operationIndex = 0)
         {
-            UpdatePlaneWithHttpInfo(containerId, revision, id, operation);
+            UpdatePlaneWithHttpInfo(containerId, revision, id, operation, operationIndex);
         }
 
         /// <summary>

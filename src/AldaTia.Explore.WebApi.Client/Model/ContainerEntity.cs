@@ -390,14 +390,14 @@ namespace AldaTia.Explore.WebApi.Client.Model {
                     hashCode = hashCode * 59 + this.CreatedDate.GetHashCode();
                     hashCode = hashCode * 59 + this.LastModificationDate.GetHashCode();
                     if (this.Containers != null)
-                    hashCode = hashCode * 59 + this.Containers.GetHashCode();
+                    hashCode = this.Containers.Aggregate(hashCode * 59, (hash, item) => hash * 59 + (item?.GetHashCode() ?? 0));
                     hashCode = hashCode * 59 + this.IsDeleted.GetHashCode();
                     if (this.ContainerWorkspaces != null)
                     hashCode = hashCode * 59 + this.ContainerWorkspaces.GetHashCode();
                     if (this.FileContainers != null)
-                    hashCode = hashCode * 59 + this.FileContainers.GetHashCode();
+                    hashCode = this.FileContainers.Aggregate(hashCode * 59, (hash, item) => hash * 59 + (item?.GetHashCode() ?? 0));
                     if (this.RevisionHistory != null)
-                    hashCode = hashCode * 59 + this.RevisionHistory.GetHashCode();
+                    hashCode = this.RevisionHistory.Aggregate(hashCode * 59, (hash, item) => hash * 59 + (item?.GetHashCode() ?? 0));
                     if (this.Revision != null)
                     hashCode = hashCode * 59 + this.Revision.GetHashCode();
                     if (this.PendingRevision != null)
@@ -406,7 +406,7 @@ namespace AldaTia.Explore.WebApi.Client.Model {
                     hashCode = hashCode * 59 + this.NewConversionAvailable.GetHashCode();
                     hashCode = hashCode * 59 + this.UseFilesCompression.GetHashCode();
                     if (this.MyRoles != null)
-                    hashCode = hashCode * 59 + this.MyRoles.GetHashCode();
+                    hashCode = this.MyRoles.Aggregate(hashCode * 59, (hash, item) => hash * 59 + (item?.GetHashCode() ?? 0));
                     if (this.MyPermissions != null)
                     hashCode = hashCode * 59 + this.MyPermissions.GetHashCode();
                 return hashCode;
